@@ -21,18 +21,18 @@ namespace WpfApplication1
             // Seeding waits for Loaded so Top and Left hold the position the window actually
             // opened at, not the initial zero.
             this.Loaded += new RoutedEventHandler(Window1_Loaded);
-            t.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(t_DragDelta);
-            topleft.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(t_DragDelta);
-            bottomleft.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(t_DragDelta);
-            bottomright.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(t_DragDelta);
+            body.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(thumb_DragDelta);
+            topleft.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(thumb_DragDelta);
+            bottomleft.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(thumb_DragDelta);
+            bottomright.DragDelta += new System.Windows.Controls.Primitives.DragDeltaEventHandler(thumb_DragDelta);
         }
 
-        void t_PreviewMouseDown(object sender, MouseButtonEventArgs e)
+        void body_PreviewMouseDown(object sender, MouseButtonEventArgs e)
         {
             e.Handled = false;
         }
 
-        void t_DragDelta(object sender, System.Windows.Controls.Primitives.DragDeltaEventArgs e)
+        void thumb_DragDelta(object sender, System.Windows.Controls.Primitives.DragDeltaEventArgs e)
         {
             // Each change is added to the running position, so the window moves by the drag amount
             // from where it was.
